@@ -543,13 +543,13 @@ namespace Caltania
             this.con節制list.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.con節制list.ShowImageMargin = false;
             this.con節制list.Size = new System.Drawing.Size(81, 48);
-            this.con節制list.Click += new System.EventHandler(this.玄武ToolStripMenuItem_Click);
             // 
             // ゲンブToolStripMenuItem
             // 
             this.ゲンブToolStripMenuItem.Name = "ゲンブToolStripMenuItem";
             this.ゲンブToolStripMenuItem.Size = new System.Drawing.Size(80, 22);
             this.ゲンブToolStripMenuItem.Text = "ゲンブ";
+            this.ゲンブToolStripMenuItem.Click += new System.EventHandler(this.玄武ToolStripMenuItem_Click);
             //
             // アヌビスToolStripMenuItem
             // 
@@ -1105,7 +1105,7 @@ namespace Caltania
             this.マハマグナスToolStripMenuItem.Name = "マハマグナスToolStripMenuItem";
             this.マハマグナスToolStripMenuItem.Size = new System.Drawing.Size(109, 22);
             this.マハマグナスToolStripMenuItem.Text = "マハマグナス";
-            this.マハマグナスToolStripMenuItem.Click += new System.EventHandler(this.マハマグナToolStripMenuItem_Click);
+            this.マハマグナスToolStripMenuItem.Click += new System.EventHandler(this.マハマグナスToolStripMenuItem_Click);
             //
             // マハマグダインToolStripMenuItem
             // 

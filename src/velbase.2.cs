@@ -584,6 +584,7 @@ namespace Caltania
 		{
 			// The point is in スキル指定's client coordinates: x 0 at its left edge, y 15 pixels below
 			// its top. That places the menu just under a button about 15 pixels tall.
+			SetSourceControl(con魔法root, スキル指定);
 			con魔法root.Show(スキル指定,new System.Drawing.Point(0,15));
 		}
 

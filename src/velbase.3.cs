@@ -958,7 +958,7 @@ namespace Caltania
 
         private void ツーハナクスToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            devilmenudataset("ツーハナクス");
+            devilmenudataset("ツーハンアクス");
         }
 
         private void ギロチンアクスToolStripMenuItem_Click(object sender, EventArgs e)

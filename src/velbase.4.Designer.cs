@@ -697,7 +697,7 @@ namespace Caltania
             this.label5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label5.ForeColor = System.Drawing.Color.White;
             this.label5.Location = new System.Drawing.Point(23, 40);
-            this.label5.MaximumSize = new System.Drawing.Size(50, 15);
+            this.label5.MaximumSize = new System.Drawing.Size(50, 0);
             this.label5.MinimumSize = new System.Drawing.Size(50, 15);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(50, 15);
@@ -724,7 +724,7 @@ namespace Caltania
             this.label4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.label4.ForeColor = System.Drawing.Color.White;
             this.label4.Location = new System.Drawing.Point(23, 61);
-            this.label4.MaximumSize = new System.Drawing.Size(50, 15);
+            this.label4.MaximumSize = new System.Drawing.Size(50, 0);
             this.label4.MinimumSize = new System.Drawing.Size(50, 15);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(50, 15);
@@ -945,7 +945,7 @@ namespace Caltania
             this.潜在復活.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.潜在復活.ForeColor = System.Drawing.Color.Black;
             this.潜在復活.Location = new System.Drawing.Point(0, 19);
-            this.潜在復活.MaximumSize = new System.Drawing.Size(439, 16);
+            this.潜在復活.MaximumSize = new System.Drawing.Size(439, 0);
             this.潜在復活.MinimumSize = new System.Drawing.Size(439, 16);
             this.潜在復活.Name = "潜在復活";
             this.潜在復活.Size = new System.Drawing.Size(439, 16);
@@ -957,7 +957,7 @@ namespace Caltania
             this.アイテム効果.AutoSize = true;
             this.アイテム効果.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.アイテム効果.Location = new System.Drawing.Point(0, 130);
-            this.アイテム効果.MaximumSize = new System.Drawing.Size(439, 19);
+            this.アイテム効果.MaximumSize = new System.Drawing.Size(439, 0);
             this.アイテム効果.MinimumSize = new System.Drawing.Size(439, 19);
             this.アイテム効果.Name = "アイテム効果";
             this.アイテム効果.Size = new System.Drawing.Size(439, 19);
@@ -970,7 +970,7 @@ namespace Caltania
             this.属性相性.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.属性相性.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
             this.属性相性.Location = new System.Drawing.Point(0, 44);
-            this.属性相性.MaximumSize = new System.Drawing.Size(439, 16);
+            this.属性相性.MaximumSize = new System.Drawing.Size(439, 0);
             this.属性相性.MinimumSize = new System.Drawing.Size(439, 16);
             this.属性相性.Name = "属性相性";
             this.属性相性.Size = new System.Drawing.Size(439, 16);
@@ -993,7 +993,7 @@ namespace Caltania
             this.success_skill.AutoSize = true;
             this.success_skill.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.success_skill.Location = new System.Drawing.Point(0, 102);
-            this.success_skill.MaximumSize = new System.Drawing.Size(439, 19);
+            this.success_skill.MaximumSize = new System.Drawing.Size(439, 0);
             this.success_skill.MinimumSize = new System.Drawing.Size(439, 19);
             this.success_skill.Name = "success_skill";
             this.success_skill.Size = new System.Drawing.Size(439, 19);
@@ -1005,7 +1005,7 @@ namespace Caltania
             this.res_text.AutoSize = true;
             this.res_text.Font = new System.Drawing.Font("MS UI Gothic", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.res_text.Location = new System.Drawing.Point(0, 69);
-            this.res_text.MaximumSize = new System.Drawing.Size(439, 24);
+            this.res_text.MaximumSize = new System.Drawing.Size(439, 0);
             this.res_text.MinimumSize = new System.Drawing.Size(439, 24);
             this.res_text.Name = "res_text";
             this.res_text.Size = new System.Drawing.Size(439, 24);

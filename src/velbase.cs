@@ -223,17 +223,33 @@ namespace Caltania
         {
             // The same menu is shown for several buttons. Its Opening handler records which button
             // it was shown for, and that name decides which field a pick fills.
+            SetSourceControl(con悪魔root, scard01btn);
             con悪魔root.Show(scard01btn, new Point(0, 15));
         }
 
         private void scard02btn_Click(object sender, EventArgs e)
         {
+            SetSourceControl(con悪魔root, scard02btn);
             con悪魔root.Show(scard02btn, new Point(0, 15));
         }
 
         private void itemaddbtn_Click(object sender, EventArgs e)
         {
+            SetSourceControl(conアイテムroot, itemaddbtn);
             conアイテムroot.Show(itemaddbtn, new Point(0, 15));
+        }
+
+        /// <summary>
+        /// Mono's ContextMenuStrip.Show(Control, Point) leaves SourceControl unset, while the
+        /// Opening handlers read it. This records the button there first, as .NET does itself.
+        /// </summary>
+        private static void SetSourceControl(ContextMenuStrip menu, Control source)
+        {
+            MethodInfo set = typeof(ContextMenuStrip).GetMethod("SetSourceControl", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (set != null)
+            {
+                set.Invoke(menu, new object[] { source });
+            }
         }
 
         #endregion
@@ -259,11 +275,13 @@ namespace Caltania
 
         private void kekka_per_btn_Click(object sender, EventArgs e)
         {
+            SetSourceControl(conペルソナroot, kekka_per_btn);
             conペルソナroot.Show(kekka_per_btn, new Point(0, 15));
         }
 
         private void mat_sc_btn_Click(object sender, EventArgs e)
         {
+            SetSourceControl(con悪魔root, mat_sc_btn);
             con悪魔root.Show(mat_sc_btn, new Point(0, 15));
         }
         #endregion
