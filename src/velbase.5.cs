@@ -211,7 +211,7 @@ namespace Caltania
 		    {
 			    if (mat_sc.Text != "")
 			    {
-				    for (int synnum = 0; synnum < 109; synnum++)
+				    for (int synnum = 0; synnum < 142; synnum++)
 				    {
 					    if (ps_devil[synnum,10] == mat_sc.Text)
 					    {
@@ -408,9 +408,6 @@ namespace Caltania
     			    
 				    long synloopred1 = 0; long synloopred2 = 0;   long synloopred3 = 0;
 				    long synlevel = 0;
-				    // synlevelhiti is set only once per head pairing and is not reset between
-				    // parent pairs, so a later pair can keep an earlier pair's result when the
-				    // downward scan finds nothing.
 				    long synlevelhiti = -1;
 				    long synchildindex = 0;
 
@@ -441,8 +438,8 @@ namespace Caltania
 							    synloopred3--;
 						    }
                             // If no candidate reaches the computed level, the scan runs off the
-                            // bottom and the lowest-level candidate in synred_3 is used instead.
-                            if (synloopred3 == -1 && synlevelhiti == -1)
+                            // bottom and the first candidate in synred_3 is used, as in gattai_Click.
+                            if (synloopred3 == -1)
 							    synlevelhiti = synred_3[synloopred3 + 1];
     						
 						    if (ps_persona[synlevelhiti,7] == kekka_persona.Text)
@@ -456,22 +453,22 @@ namespace Caltania
                                 if (!radio全属性相性.Checked)
 							    {
                                     if (radio同属性.Checked && synalign != 1)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
                                     if (radio反属性.Checked && synalign != -1)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
                                     if (radio非干渉.Checked && synalign != 0)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
 							    }
                                 if (!radio全種族相性.Checked)
 							    {
                                     if (radioup.Checked && synrace != 1)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
                                     if (radiodown.Checked && synrace != 2)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
                                     if (radiohoriz.Checked && synrace != 3)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
                                     if (radio非干渉種族.Checked && synrace != 0)
-                                    { synloopred2 = synloopred2 + 1; break; }
+                                    { synloopred2 = synloopred2 + 1; continue; }
 							    }
 							    // Race results 1 and 2 take the inherited skill from the second
 							    // parent and 3 takes it from the first, while 0 gives no
@@ -501,7 +498,7 @@ namespace Caltania
                                     // inherited skill equals it exactly, so pairings with no
                                     // inheritance, shown as "---", are always dropped.
                                     if (syncurrent_skillhave != 希望スキル.Text)
-								    { synloopred2 = synloopred2 + 1; break; }
+								    { synloopred2 = synloopred2 + 1; continue; }
 							    }
 
 							    // A "○" for revival is given only when the target's flag at index
@@ -534,7 +531,7 @@ namespace Caltania
 								    syncurrent_cure = "×";
 							    }
 							    if (check復活.Checked && syncurrent_cure == "×")
-							    { synloopred2 = synloopred2 + 1; break; }
+							    { synloopred2 = synloopred2 + 1; continue; }
                                 // hanteibuffer records the text of each first-parent node in the
                                 // order it was added, so an index into it matches an index into
                                 // the child nodes of the root node.

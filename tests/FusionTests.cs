@@ -50,7 +50,7 @@ namespace velbase.Tests
                 Ui.Pick(form, "scard02btn", "con悪魔root", "ルフ");
                 Ui.Pick(form, "itemaddbtn", "conアイテムroot", "ツーハンアクス");
                 Ui.Get<Button>(form, "gattait").PerformClick();
-                Assert.Equal("[STRENGTH] Lv90 オトヒメ", Ui.Get<Label>(form, "res_text").Text);
+                Assert.Equal("[STRENGTH] Lv75 オトヒメ", Ui.Get<Label>(form, "res_text").Text);
                 Assert.Equal("→：スペルカードＡの魔法を継承", Ui.Get<Label>(form, "属性相性").Text);
                 Assert.Equal("継承魔法：メギドラオン", Ui.Get<Label>(form, "success_skill").Text);
                 Assert.Equal("潜在復活：×", Ui.Get<Label>(form, "潜在復活").Text);
@@ -62,7 +62,7 @@ namespace velbase.Tests
         [Theory]
         [InlineData("トラソルテオトル", "ルフ", "", "→：スペルカードＡの魔法を継承", "継承魔法：メギドラオン")]
         [InlineData("ジャヒー", "ドミニオン", "", "↑：スペルカードＢの魔法を継承", "継承魔法：メギド")]
-        [InlineData("ジャヒー", "クエレプレ", "", "↓：スペルカードＢの魔法を継承", "継承魔法：メディラマ")]
+        [InlineData("ジャヒー", "オトヒメ", "", "↓：スペルカードＢの魔法を継承", "継承魔法：バルザック")]
         [InlineData("トラソルテオトル", "シウテクトリ", "", "○：非干渉種族相性、魔法継承無し", "継承魔法：無し")]
         [InlineData("トラソルテオトル", "シウテクトリ", "アギダインストーン", "○：非干渉種族相性、魔法継承無し", "継承魔法：アギダイン")]
         [InlineData("ジャヒー", "クエレプレ", "炎魔の石版", "↓：スペルカードＢの魔法を継承", "継承魔法：アギ")]
@@ -80,13 +80,13 @@ namespace velbase.Tests
 
         [Theory]
         // opposite element, blocked type, a spell the result already has: the next ranked spell passes
-        [InlineData("フレスベルグ", "スミゾメ", "", "継承魔法：マハマグダイン")]
-        [InlineData("ガネーシャ", "コカトライズ", "", "継承魔法：マハマグダイン")]
+        [InlineData("スミゾメ", "グリーミーズ", "", "継承魔法：マハマグダイン")]
+        [InlineData("ジャヒー", "アークエンジェル", "", "継承魔法：マハジオダイン")]
         [InlineData("テング", "フレスベルグ", "", "継承魔法：クイッカ")]
         // the demon's only spell refused
-        [InlineData("ジャヒー", "プリンシパリティ", "", "継承魔法：無し")]
-        [InlineData("ジャヒー", "ソロネ", "", "継承魔法：無し")]
-        [InlineData("トラソルテオトル", "ペイモン", "", "継承魔法：無し")]
+        [InlineData("ジャヒー", "セイレーン", "", "継承魔法：無し")]
+        [InlineData("ジャヒー", "クエレプレ", "", "継承魔法：無し")]
+        [InlineData("リリム", "ペイモン", "", "継承魔法：無し")]
         // a 魔法石 of the opposite element
         [InlineData("フレスベルグ", "スミゾメ", "ブフダインストーン", "継承魔法：無し")]
         public void Inheritance_is_refused_for_the_opposite_element_a_blocked_type_or_a_spell_already_held(string a, string b, string item, string spell)
@@ -105,14 +105,14 @@ namespace velbase.Tests
             var form = Ui.Start();
             try
             {
-                Assert.Equal("[PRIESTESS] Lv42 ハトホル", Fuse(form, "ジャヒー", "ガネーシャ")[0]);
+                Assert.Equal("[PRIESTESS] Lv36 ウシャス", Fuse(form, "ジャヒー", "ガネーシャ")[0]);
                 var moved = Fuse(form, "ジャヒー", "ガネーシャ", "アレキサンドライト");
-                Assert.Equal("[PRIESTESS] Lv34 サティー", moved[0]);
+                Assert.Equal("[PRIESTESS] Lv33 テンセンニャンニャン", moved[0]);
                 Assert.Equal("追加アイテム効果：宝石による結果ペルソナランク変異", moved[4]);
-                Assert.Equal("[PRIESTESS] Lv26 アメノウズメ", Fuse(form, "ジャヒー", "ハオカー")[0]);
-                Assert.Equal("[PRIESTESS] Lv18 マソ", Fuse(form, "ジャヒー", "ハオカー", "ルビー")[0]);
-                Assert.Equal("[SUN] Lv74 スザク", Fuse(form, "ジャヒー", "グリーミーズ")[0]);
-                Assert.Equal("[SUN] Lv90 ガルーダ", Fuse(form, "ジャヒー", "グリーミーズ", "ダイアモンド")[0]);
+                Assert.Equal("[EMPEROR] Lv25 アガートラーム", Fuse(form, "ジャヒー", "エンジェル")[0]);
+                Assert.Equal("[EMPEROR] Lv20 セイメンコンゴウ", Fuse(form, "ジャヒー", "エンジェル", "サファイア")[0]);
+                Assert.Equal("[EMPRESS] Lv40 ドゥルガー", Fuse(form, "ジャヒー", "オベロン")[0]);
+                Assert.Equal("[EMPRESS] Lv45 イシュタル", Fuse(form, "ジャヒー", "オベロン", "サファイア")[0]);
             }
             finally { form.Close(); }
         }
@@ -124,15 +124,15 @@ namespace velbase.Tests
             try
             {
                 // condition 1: its two cards, in either order
-                Assert.Equal("[WORLD] Lv90 ショクイン", Fuse(form, "ジャヒー", "パワー", "閻魔帳")[0]);
-                Assert.Equal("[WORLD] Lv90 ショクイン", Fuse(form, "パワー", "ジャヒー", "閻魔帳")[0]);
+                Assert.Equal("[WORLD] Lv40 ショクイン", Fuse(form, "ジャヒー", "パワー", "閻魔帳")[0]);
+                Assert.Equal("[WORLD] Lv40 ショクイン", Fuse(form, "パワー", "ジャヒー", "閻魔帳")[0]);
                 var normal = Fuse(form, "ジャヒー", "ガネーシャ", "閻魔帳");
-                Assert.Equal("[PRIESTESS] Lv42 ハトホル", normal[0]);
+                Assert.Equal("[PRIESTESS] Lv36 ウシャス", normal[0]);
                 Assert.Equal("追加アイテム効果：封神具合体（条件に合わない場合は通常合体）", normal[4]);
                 // condition 0: the arcana the pair gives
-                Assert.Equal("[MAGICIAN] Lv80 ハヌマーン", Fuse(form, "オベロン", "グリーミーズ")[0]);
-                Assert.Equal("[MAGICIAN] Lv70 フレイ", Fuse(form, "オベロン", "グリーミーズ", "ニブルの結晶")[0]);
-                Assert.Equal("[PRIESTESS] Lv42 ハトホル", Fuse(form, "ジャヒー", "ガネーシャ", "ニブルの結晶")[0]);
+                Assert.Equal("[MAGICIAN] Lv40 イルダーナ", Fuse(form, "オベロン", "グリーミーズ")[0]);
+                Assert.Equal("[MAGICIAN] Lv34 フレイ", Fuse(form, "オベロン", "グリーミーズ", "ニブルの結晶")[0]);
+                Assert.Equal("[PRIESTESS] Lv36 ウシャス", Fuse(form, "ジャヒー", "ガネーシャ", "ニブルの結晶")[0]);
             }
             finally { form.Close(); }
         }
@@ -143,9 +143,9 @@ namespace velbase.Tests
             var form = Ui.Start();
             try
             {
-                Assert.Equal(new[] { "[CHARIOT] Lv51 ホクトセイクン", "潜在復活：○" }, Pick(Fuse(form, "ジャヒー", "ファヴニール")));
-                Assert.Equal(new[] { "[CHARIOT] Lv51 ホクトセイクン", "潜在復活：×" }, Pick(Fuse(form, "ガネーシャ", "ウロボロス")));
-                Assert.Equal(new[] { "[STRENGTH] Lv90 オトヒメ", "潜在復活：×" }, Pick(Fuse(form, "ガネーシャ", "ファヴニール")));
+                Assert.Equal(new[] { "[CHARIOT] Lv40 ホクトセイクン", "潜在復活：○" }, Pick(Fuse(form, "ジャヒー", "クロウ・クルーワッハ")));
+                Assert.Equal(new[] { "[CHARIOT] Lv40 ホクトセイクン", "潜在復活：×" }, Pick(Fuse(form, "ガネーシャ", "ウロボロス")));
+                Assert.Equal(new[] { "[CHARIOT] Lv50 セイテンタイセイ", "潜在復活：×" }, Pick(Fuse(form, "ジャヒー", "ファヴニール")));
             }
             finally { form.Close(); }
         }

@@ -17,6 +17,12 @@ namespace velbase.Tests
         public static Caltania.velbase Start()
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            if (boxCloser == null)
+            {
+                boxCloser = new Timer { Interval = 50 };
+                boxCloser.Tick += CloseBoxes;
+                boxCloser.Start();
+            }
             var form = new Caltania.velbase();
             form.Show();
             Application.DoEvents();
@@ -56,27 +62,30 @@ namespace velbase.Tests
             return null;
         }
 
-        /// <summary>Runs the action and answers the first message box it shows; returns that box's text.</summary>
-        public static string Box(Action action, DialogResult answer = DialogResult.OK)
+        static string lastBox;
+        static DialogResult answer = DialogResult.OK;
+        static Timer boxCloser;
+
+        /// <summary>Closes every message box as it opens (so that no test blocks), keeping its text.</summary>
+        static void CloseBoxes(object sender, EventArgs e)
         {
-            string text = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            foreach (Form open in Application.OpenForms)
             {
-                foreach (Form open in Application.OpenForms)
-                {
-                    if (open.GetType().Name != "MessageBoxForm") continue;
-                    timer.Stop();
-                    text = (string)open.GetType().GetField("msgbox_text", All).GetValue(open);
-                    open.DialogResult = answer;
-                    open.Close();
-                    return;
-                }
-            };
-            timer.Start();
+                if (open.GetType().Name != "MessageBoxForm") continue;
+                lastBox = (string)open.GetType().GetField("msgbox_text", All).GetValue(open);
+                open.DialogResult = answer;
+                open.Close();
+                return;
+            }
+        }
+
+        /// <summary>Runs the action, answering its message box; returns that box's text, or null without one.</summary>
+        public static string Box(Action action, DialogResult reply = DialogResult.OK)
+        {
+            lastBox = null;
+            answer = reply;
             action();
-            timer.Stop();
-            return text;
+            return lastBox;
         }
     }
 }
