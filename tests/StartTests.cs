@@ -45,5 +45,33 @@ namespace velbase.Tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void Demon_list_shows_every_row_with_alignment_and_race_by_name()
+        {
+            var form = Ui.Start();
+            try
+            {
+                Ui.Get<ToolStripMenuItem>(form, "悪魔一覧ToolStripMenuItem").PerformClick();
+                var view = (ListView)form.OwnedForms.OfType<Caltania.devillist>().Single().Controls[0];
+                Assert.Equal(142, view.Items.Count);
+                Assert.Equal(new[] { "夜魔", "30", "トラソルテオトル", "物理", "魔族", "メギドラオン" },
+                    view.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void Version_window_shows_the_title_and_the_version_setting()
+        {
+            var form = Ui.Start();
+            try
+            {
+                Ui.Get<ToolStripMenuItem>(form, "aboutToolStripMenuItem1").PerformClick();
+                var window = form.OwnedForms.OfType<Caltania.verwin>().Single();
+                Assert.Equal(new[] { form.Text, "Ver 1.0.0" }, window.Controls.Cast<Control>().Select(c => c.Text));
+            }
+            finally { form.Close(); }
+        }
     }
 }
