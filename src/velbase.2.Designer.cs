@@ -57,7 +57,7 @@ namespace Caltania
             // 
             this.アリアンロッドToolStripMenuItem.Name = "アリアンロッドToolStripMenuItem";
             this.アリアンロッドToolStripMenuItem.Size = new System.Drawing.Size(112, 22);
-            this.アリアンロッドToolStripMenuItem.Text = "アリアンフロッド";
+            this.アリアンロッドToolStripMenuItem.Text = "アリアンロッド";
             this.アリアンロッドToolStripMenuItem.Click += new System.EventHandler(this.アリアンロッドToolStripMenuItem_Click);
             //
             // モコシToolStripMenuItem

@@ -239,7 +239,7 @@ namespace Caltania
 		/// </summary>
 		private void アリアンロッドToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			devilmenudataset("アリアンフロッド");
+			devilmenudataset("アリアンロッド");
 		}
 		private void モコシToolStripMenuItem_Click(object sender, EventArgs e)
 		{

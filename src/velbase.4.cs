@@ -1011,7 +1011,7 @@ namespace Caltania
             // table order. The selection below walks this list by position, so their order decides
             // which one is picked. Column 0 is stored and later used as a row index into
             // ps_persona, so each row's column 0 must equal its own position.
-            for (int i = 0; i < 99; i++)
+            for (int i = 0; i < 100; i++)
 			{
 				if (g_coufig.ToString()==ps_persona[i, 1])
 				{

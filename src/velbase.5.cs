@@ -232,7 +232,7 @@ namespace Caltania
 
 			    if (希望スキル.Text != "")
 			    {
-				    for (int synskillnum = 0; synskillnum < 114; synskillnum++)
+				    for (int synskillnum = 0; synskillnum < 115; synskillnum++)
 				    {
 					    if (ps_skill[synskillnum,4] == 希望スキル.Text)
 					    {
@@ -720,7 +720,16 @@ namespace Caltania
                 // directly.
                 System.Net.WebRequest.DefaultWebProxy = null;
 
-                System.Net.HttpStatusCode status = GetStatusCode(strurl);
+                System.Net.HttpStatusCode status;
+                try
+                {
+                    status = GetStatusCode(strurl);
+                }
+                catch (System.Net.WebException ex)
+                {
+                    MessageBox.Show("アップデート情報へのアクセスに失敗しました。(" + ex.Status + ")", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 int intStatus = (int)status;
                 // Status codes of 400 and above are reported as failures; other codes go on to
                 // download the file.
@@ -740,9 +749,17 @@ namespace Caltania
                     titleinfo.SetDelimiters(",");
                     // Only the first CSV line is read: field 0 is the latest version string and
                     // field 1 is the download address.
-                    string[] tuitle_data = titleinfo.ReadFields();
-                    titleinfo.Close();
-                    upfile.Close();
+                    string[] tuitle_data;
+                    try
+                    {
+                        tuitle_data = titleinfo.ReadFields();
+                    }
+                    finally
+                    {
+                        titleinfo.Close();
+                        upfile.Close();
+                        wc.Dispose();
+                    }
 
                     String nowver = Caltania.Settings1.Default.evilver;
 

@@ -73,8 +73,6 @@ namespace Caltania
                 parser.TextFieldType = FieldType.Delimited;
                 parser.SetDelimiters(",");
                 row = 0;
-                // The parser is never closed or disposed, so the file handle remains open until it
-                // is collected.
                 while (!parser.EndOfData)
                 {
                     string[] fields = parser.ReadFields();
@@ -87,6 +85,7 @@ namespace Caltania
                     }
                     row++;
                 }
+                parser.Close();
             }
             else
             {

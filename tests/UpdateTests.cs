@@ -34,9 +34,22 @@ namespace velbase.Tests
             });
             server.IsBackground = true;
             server.Start();
+            try
+            {
+                return Click("http://127.0.0.1:" + port + "/version.csv", reply);
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
+        /// <summary>Points upurl at <paramref name="url"/> and returns the box that About → アップデートチェック shows.</summary>
+        static string Click(string url, DialogResult reply = DialogResult.OK)
+        {
             var settings = (System.Configuration.ApplicationSettingsBase)Type.GetType("Caltania.Settings1, velbase")
                 .GetProperty("Default").GetValue(null, null);
-            settings["upurl"] = "http://127.0.0.1:" + port + "/version.csv";
+            settings["upurl"] = url;
             var form = Ui.Start();
             try
             {
@@ -45,7 +58,6 @@ namespace velbase.Tests
             finally
             {
                 form.Close();
-                listener.Close();
             }
         }
 
@@ -66,6 +78,12 @@ namespace velbase.Tests
         public void Status_of_400_or_more_is_reported_with_its_code()
         {
             Assert.Equal("アップデート情報へのアクセスに失敗しました。エラーコード(404)", Check(404, "not found"));
+        }
+
+        [Fact]
+        public void Unreachable_host_is_reported_as_a_failure()
+        {
+            Assert.Equal("アップデート情報へのアクセスに失敗しました。(ConnectFailure)", Click("http://127.0.0.1:1/version.csv"));
         }
     }
 }
