@@ -119,9 +119,9 @@ namespace velbase.Tests
                 var named = Search(form, "ハヌマーン", "グレムリン").Select(Key).ToList();
                 Assert.NotEmpty(named);
                 Assert.Equal(all.Where(k => k.Contains("] グレムリン")), named);
-                var wanted = Search(form, "ハヌマーン", "", "マハガルーラ").Select(Key).ToList();
+                var wanted = Search(form, "ハヌマーン", "", "ムドオン").Select(Key).ToList();
                 Assert.Equal(2, wanted.Count);
-                Assert.Equal(all.Where(k => k.Contains("[継承] マハガルーラ")), wanted);
+                Assert.Equal(all.Where(k => k.Contains("[継承] ムドオン")), wanted);
             }
             finally { form.Close(); }
         }
