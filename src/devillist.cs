@@ -25,7 +25,7 @@ namespace Caltania
                 {
                     spells = spells + po_base.ps_devil[i, 22 + s] + " ";
                 }
-                listView1.Items.Add(new ListViewItem(new string[] { po_base.ps_devil[i, 7], po_base.ps_devil[i, 9], po_base.ps_devil[i, 10], po_base.ps_aligncode[Convert.ToInt32(po_base.ps_devil[i, 2])], po_base.ps_raccecode[Convert.ToInt32(po_base.ps_devil[i, 4])], spells.Trim() }));
+                listView1.Items.Add(new ListViewItem(new string[] { po_base.ps_devil[i, 7], po_base.ps_devil[i, 9], po_base.ps_devil[i, 10], po_base.ps_aligncode[Convert.ToInt32(po_base.ps_devil[i, 2])], po_base.ps_racecode[Convert.ToInt32(po_base.ps_devil[i, 4])], spells.Trim() }));
             }
         }
 

@@ -266,9 +266,9 @@ namespace Caltania
             獅子王の篭手ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             鬼面の篭手ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.button3 = new System.Windows.Forms.Button();
+            this.kensakubtn = new System.Windows.Forms.Button();
             this.perresv = new System.Windows.Forms.TreeView();
-            this.res_veiw = new System.Windows.Forms.TextBox();
+            this.res_view = new System.Windows.Forms.TextBox();
             this.希望スキル = new System.Windows.Forms.TextBox();
             this.mat_sc = new System.Windows.Forms.TextBox();
             this.kekka_persona = new System.Windows.Forms.TextBox();
@@ -524,7 +524,7 @@ namespace Caltania
             this.con悪魔root.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.con悪魔root.ShowImageMargin = false;
             this.con悪魔root.Size = new System.Drawing.Size(82, 422);
-            this.con悪魔root.Opening += new System.ComponentModel.CancelEventHandler(this.con悪魔list_Opening);
+            this.con悪魔root.Opening += new System.ComponentModel.CancelEventHandler(this.con悪魔root_Opening);
             // 
             // 夜魔ToolStripMenuItem
             // 

@@ -860,18 +860,18 @@ namespace Caltania
 			long PS_card2sel=-1;
 			long PS_item=-1;
 			long item_sel=-1;
-			long g_coufig=-1;
-			long ins=0;
+			long result_arcana=-1;
+			long 封神具_hit=0;
 
 			long[] candidate=new long[22];
 			long candnm=0;
 			long candpos=0;
-			long ks=0;
-			long resultper=0;
+			long align_compat=0;
+			long race_compat=0;
 			long checkper=0;
-			long ps_abilitysel=-1;
+			long persona_sel=-1;
 			string ps_magic="";
-			long soul_onlyex=-1;
+			long 封神具_sel=-1;
 			long jewel_seq=0;
 			string PS_prmtext="";
 
@@ -950,24 +950,24 @@ namespace Caltania
 			// Column 6 of each card indexes the family table, so swapping A and B can give a
 			// different family. A value of -1 means the pair cannot fuse. The method then stops
 			// after writing three labels; the revival label keeps its old text.
-			g_coufig=Convert.ToInt32(ps_tbl[Convert.ToInt32(ps_devil[PS_card1sel, 6]), Convert.ToInt32(ps_devil[PS_card2sel, 6])]);
-			if (g_coufig==-1)
+			result_arcana=Convert.ToInt32(ps_tbl[Convert.ToInt32(ps_devil[PS_card1sel, 6]), Convert.ToInt32(ps_devil[PS_card2sel, 6])]);
+			if (result_arcana==-1)
 			{
 				属性相性.Text="---";
 				res_text.Text="合体不可能";
 				success_skill.Text="---";
 				return;
 			}
-			// ks comes from the alignment table (column 2 of each card) and later only sets the
-			// label colour. resultper comes from the race table (column 4) and decides which card
+			// align_compat comes from the alignment table (column 2 of each card) and later only sets the
+			// label colour. race_compat comes from the race table (column 4) and decides which card
 			// passes on its spell.
-			ks=Convert.ToInt32(ps_aligntbl[Convert.ToInt32(ps_devil[PS_card1sel, 2]), Convert.ToInt32(ps_devil[PS_card2sel, 2])]);
-			resultper=Convert.ToInt32(ps_racetbl[Convert.ToInt32(ps_devil[PS_card1sel, 4]), Convert.ToInt32(ps_devil[PS_card2sel, 4])]);
+			align_compat=Convert.ToInt32(ps_aligntbl[Convert.ToInt32(ps_devil[PS_card1sel, 2]), Convert.ToInt32(ps_devil[PS_card2sel, 2])]);
+			race_compat=Convert.ToInt32(ps_racetbl[Convert.ToInt32(ps_devil[PS_card1sel, 4]), Convert.ToInt32(ps_devil[PS_card2sel, 4])]);
 			// The threshold is the average of the cards' column 9 plus 3, using integer division.
 			// For example, 10 and 13 give 23 / 2 = 11, plus 3 = 14.
 			checkper=((Convert.ToInt32(ps_devil[PS_card1sel, 9]) + Convert.ToInt32(ps_devil[PS_card2sel, 9])) / 2) + 3;
 
-			soul_onlyex = -1;
+			封神具_sel = -1;
 			jewel_seq = 0;
 			if (item_sel==1)
 			{
@@ -979,20 +979,20 @@ namespace Caltania
 				case "0":
 					// "0" in the jewel table means no shift for this family, so jewel_seq stays 0
 					// and the normal pick is used.
-					if (ps_jwel[PS_item, g_coufig] != "0")
+					if (ps_jwel[PS_item, result_arcana] != "0")
 					{
-						jewel_seq = Convert.ToInt32(ps_jwel[PS_item, g_coufig]);
+						jewel_seq = Convert.ToInt32(ps_jwel[PS_item, result_arcana]);
 					}
 					PS_prmtext="宝石による結果ペルソナランク変異";
 					break;
 				case "1":
 	                // The item name is matched against column 1 of the first 40 rows. If none
-	                // matches, soul_onlyex stays -1 and the fusion runs as a normal one.
+	                // matches, 封神具_sel stays -1 and the fusion runs as a normal one.
 	                for (int i = 0; i < 40; i++)
 					{
 						if (ps_封神具[i, 1] == ps_additem[PS_item, 2])
 						{
-							soul_onlyex=i;
+							封神具_sel=i;
 							break;
 						}
 					}
@@ -1013,7 +1013,7 @@ namespace Caltania
             // ps_persona, so each row's column 0 must equal its own position.
             for (int i = 0; i < 100; i++)
 			{
-				if (g_coufig.ToString()==ps_persona[i, 1])
+				if (result_arcana.ToString()==ps_persona[i, 1])
 				{
 					if (ps_persona[i, 17] == "0")
 					{
@@ -1022,41 +1022,41 @@ namespace Caltania
 					}
 				}
 			}
-			ps_abilitysel=0;
-			ins=0;
-			if (soul_onlyex>=0)
+			persona_sel=0;
+			封神具_hit=0;
+			if (封神具_sel>=0)
 			{
 				// Column 4 selects the condition for the special result. "0" requires the fused
 				// family to equal column 2. "1" requires the two card names to equal columns 5 and
 				// 6, in either order. In both cases the result is the row whose name (column 7)
 				// equals column 3.
-				switch (ps_封神具[Convert.ToInt32(soul_onlyex), 4])
+				switch (ps_封神具[封神具_sel, 4])
 				{
 				case "0":
-					if (g_coufig==Convert.ToInt32(ps_封神具[Convert.ToInt32(soul_onlyex), 2]))
+					if (result_arcana==Convert.ToInt32(ps_封神具[封神具_sel, 2]))
 					{
                         for (int i = 0; i < 100; i++)
 						{
-							if (ps_persona[i, 7]==ps_封神具[Convert.ToInt32(soul_onlyex), 3])
+							if (ps_persona[i, 7]==ps_封神具[封神具_sel, 3])
 							{
-								ps_abilitysel=i;
-								// ins = 1 records that the special result was found, which skips
+								persona_sel=i;
+								// 封神具_hit = 1 records that the special result was found, which skips
 								// the normal level-based pick below.
-								ins=1;
+								封神具_hit=1;
 								break;
 							}
 						}
 					}
 					break;
 				case "1":
-					if (((ps_devil[PS_card1sel, 10]==ps_封神具[Convert.ToInt32(soul_onlyex), 5]) && (ps_devil[PS_card2sel, 10]==(ps_封神具[Convert.ToInt32(soul_onlyex), 6]))) || ((ps_devil[PS_card2sel, 10]==(ps_封神具[Convert.ToInt32(soul_onlyex), 5])) && (ps_devil[PS_card1sel, 10]==(ps_封神具[Convert.ToInt32(soul_onlyex), 6]))))
+					if (((ps_devil[PS_card1sel, 10]==ps_封神具[封神具_sel, 5]) && (ps_devil[PS_card2sel, 10]==(ps_封神具[封神具_sel, 6]))) || ((ps_devil[PS_card2sel, 10]==(ps_封神具[封神具_sel, 5])) && (ps_devil[PS_card1sel, 10]==(ps_封神具[封神具_sel, 6]))))
 					{
                         for (int i = 0; i < 100; i++)
                         {
-							if (ps_persona[i, 7]==ps_封神具[Convert.ToInt32(soul_onlyex), 3])
+							if (ps_persona[i, 7]==ps_封神具[封神具_sel, 3])
 							{
-								ps_abilitysel=i;
-								ins=1;
+								persona_sel=i;
+								封神具_hit=1;
 								break;
 							}
 						}
@@ -1067,7 +1067,7 @@ namespace Caltania
             
 			// This is the normal pick. It runs when no special item applies or its condition was
 			// not met.
-			if ((soul_onlyex==-1) || (ins==0))
+			if ((封神具_sel==-1) || (封神具_hit==0))
 			{
                 // The list is scanned from the end back to the start. The first candidate whose
                 // level (column 3) is at least the threshold is taken.
@@ -1076,7 +1076,7 @@ namespace Caltania
 				{
 					if (Convert.ToInt32(ps_persona[candidate[candpos], 3])>=checkper)
 					{
-						ps_abilitysel = Convert.ToInt32(ps_persona[candidate[candpos], 0]);
+						persona_sel = Convert.ToInt32(ps_persona[candidate[candpos], 0]);
 						break;
 					}
                     candpos = candpos - 1;
@@ -1086,47 +1086,47 @@ namespace Caltania
 				if (candpos==-1)
 				{
 					candpos=0;
-					ps_abilitysel = Convert.ToInt32(ps_persona[candidate[candpos], 0]);
+					persona_sel = Convert.ToInt32(ps_persona[candidate[candpos], 0]);
 				}
 				if (jewel_seq!=0)
 				{
-					long backup_masic=0;
+					long jewel_pos=0;
 					// The jewel moves the pick by -jewel_seq places and is clamped to the list.
 					// For example, with position 3 and jewel_seq 2 the pick is position 1. With
 					// position 3, jewel_seq -5 and 6 candidates, 8 is clamped to 5.
-					backup_masic=candpos + (jewel_seq * -1);
-					if (backup_masic<0)
+					jewel_pos=candpos + (jewel_seq * -1);
+					if (jewel_pos<0)
 					{
-						ps_abilitysel = Convert.ToInt32(ps_persona[candidate[0], 0]);
+						persona_sel = Convert.ToInt32(ps_persona[candidate[0], 0]);
 					}
-					else if (backup_masic>(candnm - 1))
+					else if (jewel_pos>(candnm - 1))
 					{
-						ps_abilitysel = Convert.ToInt32(ps_persona[candidate[Convert.ToInt32(candnm - 1)], 0]);
+						persona_sel = Convert.ToInt32(ps_persona[candidate[candnm - 1], 0]);
 					}
 					else
 					{
-						ps_abilitysel = Convert.ToInt32(ps_persona[candidate[Convert.ToInt32(backup_masic)], 0]);
+						persona_sel = Convert.ToInt32(ps_persona[candidate[jewel_pos], 0]);
 					}
 				}
 			}
             ps_revival="";
             // A hidden ability revives only when the result's column 16 is "0" and card B's column
             // 6 is 6, 8, 10 or 14 to 18. Card A's value is never checked here.
-            if (ps_persona[Convert.ToInt32(ps_abilitysel), 16] == "0")
+            if (ps_persona[persona_sel, 16] == "0")
 			{
-                if (ps_devil[Convert.ToInt32(PS_card2sel), 6] == "6")
+                if (ps_devil[PS_card2sel, 6] == "6")
                 {
                     ps_revival = "○";
                 }
-                else if (ps_devil[Convert.ToInt32(PS_card2sel), 6] == "8")
+                else if (ps_devil[PS_card2sel, 6] == "8")
                 {
                     ps_revival = "○";
                 }
-                else if (ps_devil[Convert.ToInt32(PS_card2sel), 6] == "10")
+                else if (ps_devil[PS_card2sel, 6] == "10")
                 {
                     ps_revival = "○";
                 }
-                else if (Convert.ToInt32(ps_devil[Convert.ToInt32(PS_card2sel), 6]) >= 14 && Convert.ToInt32(ps_devil[Convert.ToInt32(PS_card2sel), 6]) <= 18)
+                else if (Convert.ToInt32(ps_devil[PS_card2sel, 6]) >= 14 && Convert.ToInt32(ps_devil[PS_card2sel, 6]) <= 18)
                 {
                     ps_revival = "○";
                 }
@@ -1139,21 +1139,21 @@ namespace Caltania
 			{
 				ps_revival="×";
 			}
-			// resultper 3 passes card A's spell. Any other non-zero value passes card B's spell: 1
+			// race_compat 3 passes card A's spell. Any other non-zero value passes card B's spell: 1
 			// is shown as ↑ and the rest as ↓. 0 means the races do not interfere.
-			if (resultper!=0)
+			if (race_compat!=0)
 			{
-				switch (resultper)
+				switch (race_compat)
 				{
 				case 3:
-					ps_magic=suceessmagic(ks, resultper, PS_card1sel, ps_abilitysel, ps_magic);
-					// suceessmagic returning "---" is shown to the user as 無し.
+					ps_magic=successmagic(align_compat, race_compat, PS_card1sel, persona_sel, ps_magic);
+					// successmagic returning "---" is shown to the user as 無し.
 					if (ps_magic=="---")
 					{
 						ps_magic="無し";
 					}
 					属性相性.Text="→：スペルカードＡの魔法を継承";
-					res_text.Text="[" + ps_persona[ps_abilitysel, 2] + "] Lv" + ps_persona[ps_abilitysel, 3] + " " + ps_persona[ps_abilitysel, 7];
+					res_text.Text="[" + ps_persona[persona_sel, 2] + "] Lv" + ps_persona[persona_sel, 3] + " " + ps_persona[persona_sel, 7];
 					success_skill.Text="継承魔法：" + ps_magic;
 					潜在復活.Text="潜在復活：" + ps_revival;
 					if ((PS_prmtext!=""))
@@ -1162,10 +1162,10 @@ namespace Caltania
 					}
 					break;
 				default:
-					ps_magic=suceessmagic(ks, resultper, PS_card2sel, ps_abilitysel, ps_magic);
+					ps_magic=successmagic(align_compat, race_compat, PS_card2sel, persona_sel, ps_magic);
 					潜在復活.Text="潜在復活：" + ps_revival;
-					res_text.Text="[" + ps_persona[ps_abilitysel, 2] + "] Lv" + ps_persona[ps_abilitysel, 3] + " " + ps_persona[ps_abilitysel, 7];
-					if (resultper==1)
+					res_text.Text="[" + ps_persona[persona_sel, 2] + "] Lv" + ps_persona[persona_sel, 3] + " " + ps_persona[persona_sel, 7];
+					if (race_compat==1)
 					{
 						属性相性.Text="↑：スペルカードＢの魔法を継承";
 					}
@@ -1193,7 +1193,7 @@ namespace Caltania
 				{
 					潜在復活.Text="潜在復活：" + ps_revival;
 					属性相性.Text="○：非干渉種族相性、魔法継承無し";
-					res_text.Text="[" + ps_persona[ps_abilitysel, 2] + "] Lv" + ps_persona[ps_abilitysel, 3] + " " + ps_persona[ps_abilitysel, 7];
+					res_text.Text="[" + ps_persona[persona_sel, 2] + "] Lv" + ps_persona[persona_sel, 3] + " " + ps_persona[persona_sel, 7];
 					success_skill.Text="継承魔法：無し";
                     if ((PS_prmtext != ""))
 					{
@@ -1202,10 +1202,10 @@ namespace Caltania
 				}
 				else
 				{
-					ps_magic=suceessmagic(ks, resultper, PS_card2sel, ps_abilitysel, ps_magic);
+					ps_magic=successmagic(align_compat, race_compat, PS_card2sel, persona_sel, ps_magic);
                     潜在復活.Text = "潜在復活：" + ps_revival;
 					属性相性.Text="○：非干渉種族相性、魔法継承無し";
-					res_text.Text="[" + ps_persona[ps_abilitysel, 2] + "] Lv" + ps_persona[ps_abilitysel, 3] + " " + ps_persona[ps_abilitysel, 7];
+					res_text.Text="[" + ps_persona[persona_sel, 2] + "] Lv" + ps_persona[persona_sel, 3] + " " + ps_persona[persona_sel, 7];
 					if (ps_magic=="---")
 					{
 						ps_magic="無し";
@@ -1220,7 +1220,7 @@ namespace Caltania
             // The label colour follows the alignment value: -1 gives red, 1 gives blue, and any
             // other value gives black. It is set after the text so every branch above ends with
             // the same colour rule.
-            switch (ks)
+            switch (align_compat)
             {
                 case -1:
                     属性相性.ForeColor = System.Drawing.Color.Red;

@@ -1054,7 +1054,7 @@ namespace Caltania
             this.conペルソナroot.RenderMode = ToolStripRenderMode.System;
             this.conペルソナroot.ShowImageMargin = false;
             this.conペルソナroot.Size = new System.Drawing.Size(123, 466);
-            this.conペルソナroot.Opening += new System.ComponentModel.CancelEventHandler(this.conペルソナlist_Opening);
+            this.conペルソナroot.Opening += new System.ComponentModel.CancelEventHandler(this.conペルソナroot_Opening);
             // 
             // mAGICIANToolStripMenuItem1
             // 
@@ -2157,9 +2157,9 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem 獅子王の篭手ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 鬼面の篭手ToolStripMenuItem;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button kensakubtn;
         private System.Windows.Forms.TreeView perresv;
-        private System.Windows.Forms.TextBox res_veiw;
+        private System.Windows.Forms.TextBox res_view;
         private System.Windows.Forms.TextBox 希望スキル;
         private System.Windows.Forms.TextBox mat_sc;
         private System.Windows.Forms.TextBox kekka_persona;

@@ -519,9 +519,9 @@ namespace Caltania
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.button3);
+            this.tabPage2.Controls.Add(this.kensakubtn);
             this.tabPage2.Controls.Add(this.perresv);
-            this.tabPage2.Controls.Add(this.res_veiw);
+            this.tabPage2.Controls.Add(this.res_view);
             this.tabPage2.Controls.Add(this.希望スキル);
             this.tabPage2.Controls.Add(this.mat_sc);
             this.tabPage2.Controls.Add(this.kekka_persona);
@@ -540,17 +540,17 @@ namespace Caltania
             this.tabPage2.Text = "合体逆引き";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
-            // button3
+            // kensakubtn
             // 
-            this.button3.BackColor = System.Drawing.Color.LightGray;
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.Location = new System.Drawing.Point(12, 338);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(188, 23);
-            this.button3.TabIndex = 6;
-            this.button3.Text = "検  索";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.kensakubtn.BackColor = System.Drawing.Color.LightGray;
+            this.kensakubtn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.kensakubtn.Location = new System.Drawing.Point(12, 338);
+            this.kensakubtn.Name = "kensakubtn";
+            this.kensakubtn.Size = new System.Drawing.Size(188, 23);
+            this.kensakubtn.TabIndex = 6;
+            this.kensakubtn.Text = "検  索";
+            this.kensakubtn.UseVisualStyleBackColor = false;
+            this.kensakubtn.Click += new System.EventHandler(this.kensakubtn_Click);
             // 
             // perresv
             // 
@@ -561,12 +561,12 @@ namespace Caltania
             this.perresv.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.perresv_AfterSelect);
             this.perresv.MouseDown += new System.Windows.Forms.MouseEventHandler(this.perresv_MouseDown);
             // 
-            // res_veiw
+            // res_view
             // 
-            this.res_veiw.Location = new System.Drawing.Point(214, 10);
-            this.res_veiw.Name = "res_veiw";
-            this.res_veiw.Size = new System.Drawing.Size(308, 19);
-            this.res_veiw.TabIndex = 8;
+            this.res_view.Location = new System.Drawing.Point(214, 10);
+            this.res_view.Name = "res_view";
+            this.res_view.Size = new System.Drawing.Size(308, 19);
+            this.res_view.TabIndex = 8;
             // 
             // 希望スキル
             // 

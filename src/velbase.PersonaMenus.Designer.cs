@@ -866,7 +866,7 @@ namespace Caltania
             this.con魔法root.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.con魔法root.ShowImageMargin = false;
             this.con魔法root.Size = new System.Drawing.Size(70, 92);
-            this.con魔法root.Opening += new System.ComponentModel.CancelEventHandler(this.conスキルlist_Opening);
+            this.con魔法root.Opening += new System.ComponentModel.CancelEventHandler(this.con魔法root_Opening);
             //
             // 精霊ToolStripMenuItem1
             // 

@@ -571,7 +571,7 @@ namespace Caltania
 		/// reads SourceControl from con魔法root. Opening fires before the items are shown, so
 		/// ps_cntname is set before any item in that menu can be clicked.
 		/// </summary>
-		private void conスキルlist_Opening(System.Object sender, CancelEventArgs e)
+		private void con魔法root_Opening(object sender, CancelEventArgs e)
 		{
 			ps_cntname = con魔法root.SourceControl.Name;
 		}

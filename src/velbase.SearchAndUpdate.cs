@@ -13,7 +13,7 @@ namespace Caltania
         /// there is none. A non-empty 魔法石継承 checks only that skill, while an empty one walks the
         /// parent's skill list in rank order.
         /// </summary>
-        private string suceessmagic(long 属性相性, long 種族相性, long 対象悪魔id, long 結果ペルソナid, string 魔法石継承)
+        private string successmagic(long 属性相性, long 種族相性, long 対象悪魔id, long 結果ペルソナid, string 魔法石継承)
 	    {
             long synfoundercount = 0;
             long synpersonacount = 0;
@@ -167,7 +167,7 @@ namespace Caltania
 
 
 
-        private void button3_Click(object sender, EventArgs e)
+        private void kensakubtn_Click(object sender, EventArgs e)
 	    {
 		    long syn_hit_devil_id;
 		    syn_hit_devil_id = -1;
@@ -477,15 +477,15 @@ namespace Caltania
 							    {
 								    case 1:		// ↑
 									    synhandarrow = "↑ ";
-									    syncurrent_skillhave = suceessmagic(synalign,synrace,synred_2[synloopred2], synlevelhiti,"");
+									    syncurrent_skillhave = successmagic(synalign,synrace,synred_2[synloopred2], synlevelhiti,"");
 									    break;
 								    case 2:		// ↓
 									    synhandarrow = "↓ ";
-									    syncurrent_skillhave = suceessmagic(synalign,synrace,synred_2[synloopred2], synlevelhiti,"");
+									    syncurrent_skillhave = successmagic(synalign,synrace,synred_2[synloopred2], synlevelhiti,"");
 									    break;
 								    case 3:		// ⇔
 									    synhandarrow = "→ ";
-									    syncurrent_skillhave = suceessmagic(synalign,synrace,synred_1[synloopred1], synlevelhiti,"");
+									    syncurrent_skillhave = successmagic(synalign,synrace,synred_1[synloopred1], synlevelhiti,"");
 									    break;
 								    default: 	// ○
 									    synhandarrow = "○ ";
@@ -624,22 +624,22 @@ namespace Caltania
                 if (ps_node == perresv.SelectedNode.Text) { return; }
                 if (ps_node == perresv.SelectedNode.Parent.Text) { return; }
 	            synhand1 = perresv.SelectedNode.Parent.Text;  synhand2 = perresv.SelectedNode.Text;
-                // The fixed substring offsets depend on the leaf format built in button3_Click, an
+                // The fixed substring offsets depend on the leaf format built in kensakubtn_Click, an
                 // arrow with a space, a bracketed label with the revival mark, and then the name;
                 // when "堕天" appears at offset 4, the label is taken as one character longer.
                 if (synhand2.Substring(4, 2) == "堕天")
-                { res_veiw.Text = synhandlv + synhand2.Substring(0, 1) + " " + synhand1 + " x " + synhand2.Substring(3, 4) + synhand2.Substring(8); }
+                { res_view.Text = synhandlv + synhand2.Substring(0, 1) + " " + synhand1 + " x " + synhand2.Substring(3, 4) + synhand2.Substring(8); }
                 else
                 {
 	                if ( synhand2.Substring(6, 1) == "○")
 		            { 
 		                synhandlv = "潜在復活有：";
-			            res_veiw.Text = synhandlv + synhand2.Substring(0,1) + " " + synhand1 + " x " + synhand2.Substring(3,3) + synhand2.Substring(7);
+			            res_view.Text = synhandlv + synhand2.Substring(0,1) + " " + synhand1 + " x " + synhand2.Substring(3,3) + synhand2.Substring(7);
 		            }
                     else
-			            res_veiw.Text = synhandlv + synhand2.Substring(0, 1) + " " + synhand1 + " x " + synhand2.Substring(3,3) + synhand2.Substring(7);
+			            res_view.Text = synhandlv + synhand2.Substring(0, 1) + " " + synhand1 + " x " + synhand2.Substring(3,3) + synhand2.Substring(7);
                 }
-		        res_veiw.ForeColor = perresv.SelectedNode.ForeColor;
+		        res_view.ForeColor = perresv.SelectedNode.ForeColor;
 	        }
 	    }
 
@@ -749,10 +749,10 @@ namespace Caltania
                     titleinfo.SetDelimiters(",");
                     // Only the first CSV line is read: field 0 is the latest version string and
                     // field 1 is the download address.
-                    string[] tuitle_data;
+                    string[] title_data;
                     try
                     {
-                        tuitle_data = titleinfo.ReadFields();
+                        title_data = titleinfo.ReadFields();
                     }
                     finally
                     {
@@ -764,18 +764,18 @@ namespace Caltania
                     String nowver = Caltania.Settings1.Default.evilver;
 
                     //Verチェック
-                    if (nowver == tuitle_data[0])
+                    if (nowver == title_data[0])
                     {
                         MessageBox.Show("このプログラムは最新バージョンです");
                     }
                     else
                     {
-                        if (MessageBox.Show("アップデートが発見されました。\n現在のVer " + nowver + "　→　最新Ver " + tuitle_data[0] + "\nアップデートしますか？", "このプログラムは旧Verです。", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show("アップデートが発見されました。\n現在のVer " + nowver + "　→　最新Ver " + title_data[0] + "\nアップデートしますか？", "このプログラムは旧Verです。", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             Uri updateuri;
                             // Only absolute http or https addresses are opened in the browser;
                             // anything else is silently ignored.
-                            if (Uri.TryCreate(tuitle_data[1], UriKind.Absolute, out updateuri) && (updateuri.Scheme == Uri.UriSchemeHttp || updateuri.Scheme == Uri.UriSchemeHttps))
+                            if (Uri.TryCreate(title_data[1], UriKind.Absolute, out updateuri) && (updateuri.Scheme == Uri.UriSchemeHttp || updateuri.Scheme == Uri.UriSchemeHttps))
                             {
                                 System.Diagnostics.Process.Start(updateuri.AbsoluteUri);
                             }

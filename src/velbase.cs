@@ -40,7 +40,7 @@ namespace Caltania
         /// The eight entries appear to match the 8×8 ps_racetbl dimensions, so keep the order in
         /// step with that table.
         /// </summary>
-        public string[] ps_raccecode = new string[] { "魔族", "飛天", "龍族", "鳥族", "獣族", "鬼族", "邪霊", "外道" };
+        public string[] ps_racecode = new string[] { "魔族", "飛天", "龍族", "鳥族", "獣族", "鬼族", "邪霊", "外道" };
         /// <summary>
         /// The array's order defines each entry's index. Reordering it changes any index-based
         /// lookup into it.
@@ -260,14 +260,14 @@ namespace Caltania
         /// SourceControl is the control the menu was shown against. Its Name is later matched
         /// against the case labels in devilmenudataset.
         /// </summary>
-        private void con悪魔list_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void con悪魔root_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ps_cntname = con悪魔root.SourceControl.Name;
         }
         #endregion
 
         #region "ペルソナリストメニュー処理"
-        private void conペルソナlist_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void conペルソナroot_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ps_cntname = conペルソナroot.SourceControl.Name;
         }

@@ -23,7 +23,7 @@ namespace velbase.Tests
             Ui.SetText(form, "kekka_persona", target);
             Ui.SetText(form, "mat_sc", mat);
             Ui.SetText(form, "希望スキル", skill);
-            Ui.Get<Button>(form, "button3").PerformClick();
+            Ui.Get<Button>(form, "kensakubtn").PerformClick();
         }
 
         static string Name(string node)
@@ -71,7 +71,7 @@ namespace velbase.Tests
             {
                 var leaf = Search(form, "ハヌマーン").First(l => l.Parent.Text.EndsWith("ニスロク") && l.Text.Contains("[継承] ムドオン"));
                 var tree = Ui.Get<TreeView>(form, "perresv");
-                var view = Ui.Get<TextBox>(form, "res_veiw");
+                var view = Ui.Get<TextBox>(form, "res_view");
                 Action<TreeNode> click = node => node.EnsureVisible();
                 click += node => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0) });
