@@ -70,7 +70,7 @@ namespace Caltania
             天沼矛ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             斧ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             con斧list = new System.Windows.Forms.ContextMenuStrip(components);
-            ツーハナクスToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            ツーハンアクスToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ギロチンアクスToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ゴーデンダックToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ヘッドバッシャーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -93,7 +93,7 @@ namespace Caltania
             金毛九尾の鞭ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             平次の捕縄ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             グレイプニルToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            シルバーメｄヒューサToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            シルバーメデューサToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ジングルビュートToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             弓ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             con弓list = new System.Windows.Forms.ContextMenuStrip(components);
@@ -180,7 +180,7 @@ namespace Caltania
             m41AパルスガンToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             マーズ133ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ツインタワーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            ヘエブンズゲイトToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            ヘブンズゲイトToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ショットガンToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             conショットガンlist = new System.Windows.Forms.ContextMenuStrip(components);
             ランダルカスタムToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -539,7 +539,7 @@ namespace Caltania
             this.ジャヒーToolStripMenuItem,
             this.トラソルテオトルToolStripMenuItem,
             this.サキュバスToolStripMenuItem,
-            this.インキョバスToolStripMenuItem,
+            this.インキュバスToolStripMenuItem,
             this.ヒノエンマToolStripMenuItem,
             this.パリカーToolStripMenuItem,
             this.リリムToolStripMenuItem,
@@ -572,12 +572,12 @@ namespace Caltania
             this.サキュバスToolStripMenuItem.Text = "サキュバス";
             this.サキュバスToolStripMenuItem.Click += new System.EventHandler(this.サキュバスToolStripMenuItem_Click);
             // 
-            // インキョバスToolStripMenuItem
+            // インキュバスToolStripMenuItem
             // 
-            this.インキョバスToolStripMenuItem.Name = "インキョバスToolStripMenuItem";
-            this.インキョバスToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
-            this.インキョバスToolStripMenuItem.Text = "インキュバス";
-            this.インキョバスToolStripMenuItem.Click += new System.EventHandler(this.インキョバスToolStripMenuItem_Click);
+            this.インキュバスToolStripMenuItem.Name = "インキュバスToolStripMenuItem";
+            this.インキュバスToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
+            this.インキュバスToolStripMenuItem.Text = "インキュバス";
+            this.インキュバスToolStripMenuItem.Click += new System.EventHandler(this.インキュバスToolStripMenuItem_Click);
             // 
             // ヒノエンマToolStripMenuItem
             // 
@@ -626,7 +626,7 @@ namespace Caltania
             this.con妖魔list.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ガネーシャToolStripMenuItem,
             this.シウテクトリToolStripMenuItem,
-            this.テングテングToolStripMenuItem,
+            this.テングToolStripMenuItem,
             this.キューピッドToolStripMenuItem,
             this.ジンToolStripMenuItem,
             this.ハオカーToolStripMenuItem,
@@ -652,12 +652,12 @@ namespace Caltania
             this.シウテクトリToolStripMenuItem.Text = "シウテクトリ";
             this.シウテクトリToolStripMenuItem.Click += new System.EventHandler(this.シウテクトリToolStripMenuItem_Click);
             // 
-            // テングテングToolStripMenuItem
+            // テングToolStripMenuItem
             // 
-            this.テングテングToolStripMenuItem.Name = "テングテングToolStripMenuItem";
-            this.テングテングToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
-            this.テングテングToolStripMenuItem.Text = "テング";
-            this.テングテングToolStripMenuItem.Click += new System.EventHandler(this.テングToolStripMenuItem_Click);
+            this.テングToolStripMenuItem.Name = "テングToolStripMenuItem";
+            this.テングToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
+            this.テングToolStripMenuItem.Text = "テング";
+            this.テングToolStripMenuItem.Click += new System.EventHandler(this.テングToolStripMenuItem_Click);
             // 
             // キューピッドToolStripMenuItem
             // 
@@ -907,7 +907,7 @@ namespace Caltania
             this.バルバドスToolStripMenuItem.Name = "バルバドスToolStripMenuItem";
             this.バルバドスToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
             this.バルバドスToolStripMenuItem.Text = "バルバドス";
-            this.バルバドスToolStripMenuItem.Click += new System.EventHandler(this.バルバトスToolStripMenuItem_Click);
+            this.バルバドスToolStripMenuItem.Click += new System.EventHandler(this.バルバドスToolStripMenuItem_Click);
             // 
             // ベリスToolStripMenuItem
             // 

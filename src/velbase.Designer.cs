@@ -25,7 +25,7 @@ namespace Caltania
             this.ジャヒーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.トラソルテオトルToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.サキュバスToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.インキョバスToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.インキュバスToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ヒノエンマToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.パリカーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.リリムToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -35,7 +35,7 @@ namespace Caltania
             this.con妖魔list = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ガネーシャToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.シウテクトリToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.テングテングToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.テングToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.キューピッドToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ジンToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ハオカーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -173,7 +173,7 @@ namespace Caltania
             this.悪霊ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.con悪霊list = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.レギオンToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.くりさけToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.くちさけToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.はなこさんToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ブキミちゃんToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ドリブラーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -556,7 +556,7 @@ namespace Caltania
             this.鹿の剥製ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.鼈甲ぶちの眼鏡ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.パッセToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ロロゼッタの石碑ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ロゼッタの石碑ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.裁きの契約書ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.無貌の仮面ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.武将の駒ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

@@ -273,7 +273,7 @@ namespace Caltania
         }
 
         //---------------ヘブンズゲイト--------------------
-        private void ヘエブンズゲイトToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ヘブンズゲイトToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The handler name differs from the data name, which is the string passed here.
             devilmenudataset("ヘブンズゲイト");

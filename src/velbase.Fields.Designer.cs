@@ -634,7 +634,7 @@ namespace Caltania
             // 
             this.con悪霊list.Items.AddRange(new ToolStripItem[] {
             this.レギオンToolStripMenuItem,
-            this.くりさけToolStripMenuItem,
+            this.くちさけToolStripMenuItem,
             this.はなこさんToolStripMenuItem,
             this.ブキミちゃんToolStripMenuItem,
             this.ドリブラーToolStripMenuItem,
@@ -654,11 +654,11 @@ namespace Caltania
             this.レギオンToolStripMenuItem.Text = "レギオン";
             this.レギオンToolStripMenuItem.Click += new System.EventHandler(this.レギオンToolStripMenuItem_Click);
             // 
-            // くりさけToolStripMenuItem
-            this.くりさけToolStripMenuItem.Name = "くりさけToolStripMenuItem";
-            this.くりさけToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
-            this.くりさけToolStripMenuItem.Text = "くりさけ";
-            this.くりさけToolStripMenuItem.Click += new System.EventHandler(this.くちさけToolStripMenuItem_Click);
+            // くちさけToolStripMenuItem
+            this.くちさけToolStripMenuItem.Name = "くちさけToolStripMenuItem";
+            this.くちさけToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.くちさけToolStripMenuItem.Text = "くりさけ";
+            this.くちさけToolStripMenuItem.Click += new System.EventHandler(this.くちさけToolStripMenuItem_Click);
             // 
             // はなこさんToolStripMenuItem
             this.はなこさんToolStripMenuItem.Name = "はなこさんToolStripMenuItem";
@@ -1232,7 +1232,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem ジャヒーToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem トラソルテオトルToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem サキュバスToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem インキョバスToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem インキュバスToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ヒノエンマToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem パリカーToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem リリムToolStripMenuItem;
@@ -1242,7 +1242,7 @@ namespace Caltania
         private System.Windows.Forms.ContextMenuStrip con妖魔list;
         private System.Windows.Forms.ToolStripMenuItem ガネーシャToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem シウテクトリToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem テングテングToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem テングToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem キューピッドToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ジンToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ハオカーToolStripMenuItem;
@@ -1380,7 +1380,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem 悪霊ToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip con悪霊list;
         private System.Windows.Forms.ToolStripMenuItem レギオンToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem くりさけToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem くちさけToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem はなこさんToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ブキミちゃんToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ドリブラーToolStripMenuItem;
@@ -1763,7 +1763,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem 鹿の剥製ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 鼈甲ぶちの眼鏡ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem パッセToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ロロゼッタの石碑ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ロゼッタの石碑ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 裁きの契約書ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 無貌の仮面ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 武将の駒ToolStripMenuItem;
@@ -1961,7 +1961,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem 天沼矛ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 斧ToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip con斧list;
-        private System.Windows.Forms.ToolStripMenuItem ツーハナクスToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ツーハンアクスToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ギロチンアクスToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ゴーデンダックToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ヘッドバッシャーToolStripMenuItem;
@@ -1984,7 +1984,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem 金毛九尾の鞭ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 平次の捕縄ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem グレイプニルToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem シルバーメｄヒューサToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem シルバーメデューサToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ジングルビュートToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 弓ToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip con弓list;
@@ -2071,7 +2071,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem m41AパルスガンToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem マーズ133ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ツインタワーToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ヘエブンズゲイトToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ヘブンズゲイトToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ショットガンToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip conショットガンlist;
         private System.Windows.Forms.ToolStripMenuItem ランダルカスタムToolStripMenuItem;

@@ -158,7 +158,7 @@ namespace Caltania
 			this.パールToolStripMenuItem.Name = "パールToolStripMenuItem";
 			this.パールToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
 			this.パールToolStripMenuItem.Text = "パール";
-			this.パールToolStripMenuItem.Click += new System.EventHandler(this.パールToolStripMenuItem_Click_1);
+			this.パールToolStripMenuItem.Click += new System.EventHandler(this.パールToolStripMenuItem_Click);
 			// 
 			// タンザナイトToolStripMenuItem
 			// 

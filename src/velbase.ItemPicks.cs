@@ -147,7 +147,7 @@ namespace Caltania
         /// The handler name starts with a doubled ロ, but the key passed is "ロゼッタの石碑" with a single
         /// ロ. What loads is decided by the string, not by the name.
         /// </summary>
-        private void ロロゼッタの石碑ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ロゼッタの石碑ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Keep this string in step with the entry name, not with the handler name above.
             devilmenudataset("ロゼッタの石碑");
@@ -265,7 +265,7 @@ namespace Caltania
         /// The _1 suffix on this handler's name has no effect on the key. The key is plain "パール",
         /// like the other gem entries.
         /// </summary>
-        private void パールToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void パールToolStripMenuItem_Click(object sender, EventArgs e)
         {
             devilmenudataset("パール");
         }
@@ -956,7 +956,7 @@ namespace Caltania
             devilmenudataset("天沼矛");
         }
 
-        private void ツーハナクスToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ツーハンアクスToolStripMenuItem_Click(object sender, EventArgs e)
         {
             devilmenudataset("ツーハンアクス");
         }
@@ -1070,7 +1070,7 @@ namespace Caltania
         /// "シルバーメデューサ". The two spellings differ, and only the string argument reaches
         /// devilmenudataset.
         /// </summary>
-        private void シルバーメｄヒューサToolStripMenuItem_Click(object sender, EventArgs e)
+        private void シルバーメデューサToolStripMenuItem_Click(object sender, EventArgs e)
         {
             devilmenudataset("シルバーメデューサ");
         }

@@ -109,7 +109,7 @@ namespace Caltania
             this.バールToolStripMenuItem.Name = "バールToolStripMenuItem";
             this.バールToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
             this.バールToolStripMenuItem.Text = "バール";
-            this.バールToolStripMenuItem.Click += new System.EventHandler(this.パールToolStripMenuItem_Click);
+            this.バールToolStripMenuItem.Click += new System.EventHandler(this.バールToolStripMenuItem_Click);
             //
             // オーディンToolStripMenuItem
             // 
@@ -130,7 +130,7 @@ namespace Caltania
             this.ブラフマーToolStripMenuItem.Name = "ブラフマーToolStripMenuItem";
             this.ブラフマーToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
             this.ブラフマーToolStripMenuItem.Text = "ブラフマー";
-            this.ブラフマーToolStripMenuItem.Click += new System.EventHandler(this.ぶらふまーToolStripMenuItem_Click);
+            this.ブラフマーToolStripMenuItem.Click += new System.EventHandler(this.ブラフマーToolStripMenuItem_Click);
             //
             // アガートラームToolStripMenuItem
             // 
@@ -489,7 +489,7 @@ namespace Caltania
             this.バルバドスToolStripMenuItem1.Name = "バルバドスToolStripMenuItem1";
             this.バルバドスToolStripMenuItem1.Size = new System.Drawing.Size(93, 22);
             this.バルバドスToolStripMenuItem1.Text = "バルバドス";
-            this.バルバドスToolStripMenuItem1.Click += new System.EventHandler(this.バルバトスToolStripMenuItem1_Click);
+            this.バルバドスToolStripMenuItem1.Click += new System.EventHandler(this.バルバドスToolStripMenuItem1_Click);
             //
             // dEATHToolStripMenuItem1
             // 

@@ -264,7 +264,7 @@ namespace Caltania
 		/// <summary>
 		/// The item name and the string passed differ. The string decides what loads.
 		/// </summary>
-		private void パールToolStripMenuItem_Click(object sender, EventArgs e)
+		private void バールToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			devilmenudataset("バール");
 		}
@@ -280,7 +280,7 @@ namespace Caltania
 		/// The item name is in hiragana but the key is in katakana. Only the key reaches
 		/// devilmenudataset.
 		/// </summary>
-		private void ぶらふまーToolStripMenuItem_Click(object sender, EventArgs e)
+		private void ブラフマーToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			devilmenudataset("ブラフマー");
 		}
@@ -422,7 +422,7 @@ namespace Caltania
 		/// <summary>
 		/// The string passed differs from the item name. The lookup uses this literal as it stands.
 		/// </summary>
-		private void バルバトスToolStripMenuItem1_Click(object sender, EventArgs e)
+		private void バルバドスToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			devilmenudataset("バルバドス");
 		}

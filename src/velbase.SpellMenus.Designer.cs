@@ -1072,7 +1072,7 @@ namespace Caltania
             this.鹿の剥製ToolStripMenuItem,
             this.鼈甲ぶちの眼鏡ToolStripMenuItem,
             this.パッセToolStripMenuItem,
-            this.ロロゼッタの石碑ToolStripMenuItem,
+            this.ロゼッタの石碑ToolStripMenuItem,
             this.裁きの契約書ToolStripMenuItem,
             this.無貌の仮面ToolStripMenuItem,
             this.武将の駒ToolStripMenuItem,
@@ -1250,12 +1250,12 @@ namespace Caltania
             this.パッセToolStripMenuItem.Text = "パッセ";
             this.パッセToolStripMenuItem.Click += new System.EventHandler(this.パッセToolStripMenuItem_Click);
             // 
-            // ロロゼッタの石碑ToolStripMenuItem
+            // ロゼッタの石碑ToolStripMenuItem
             // 
-            this.ロロゼッタの石碑ToolStripMenuItem.Name = "ロロゼッタの石碑ToolStripMenuItem";
-            this.ロロゼッタの石碑ToolStripMenuItem.Size = new System.Drawing.Size(133, 22);
-            this.ロロゼッタの石碑ToolStripMenuItem.Text = "ロゼッタの石碑";
-            this.ロロゼッタの石碑ToolStripMenuItem.Click += new System.EventHandler(this.ロロゼッタの石碑ToolStripMenuItem_Click);
+            this.ロゼッタの石碑ToolStripMenuItem.Name = "ロゼッタの石碑ToolStripMenuItem";
+            this.ロゼッタの石碑ToolStripMenuItem.Size = new System.Drawing.Size(133, 22);
+            this.ロゼッタの石碑ToolStripMenuItem.Text = "ロゼッタの石碑";
+            this.ロゼッタの石碑ToolStripMenuItem.Click += new System.EventHandler(this.ロゼッタの石碑ToolStripMenuItem_Click);
             // 
             // 裁きの契約書ToolStripMenuItem
             // 

@@ -215,7 +215,7 @@ namespace Caltania
             this.斧ToolStripMenuItem.Text = "斧";
 
             this.con斧list.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ツーハナクスToolStripMenuItem,
+            this.ツーハンアクスToolStripMenuItem,
             this.ギロチンアクスToolStripMenuItem,
             this.ゴーデンダックToolStripMenuItem,
             this.ヘッドバッシャーToolStripMenuItem,
@@ -232,11 +232,11 @@ namespace Caltania
             this.con斧list.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.con斧list.ShowImageMargin = false;
             this.con斧list.Size = new System.Drawing.Size(117, 268);
-            // ツーハナクスToolStripMenuItem
-            this.ツーハナクスToolStripMenuItem.Name = "ツーハナクスToolStripMenuItem";
-            this.ツーハナクスToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
-            this.ツーハナクスToolStripMenuItem.Text = "ツーハンアクス";
-            this.ツーハナクスToolStripMenuItem.Click += new EventHandler(this.ツーハナクスToolStripMenuItem_Click);
+            // ツーハンアクスToolStripMenuItem
+            this.ツーハンアクスToolStripMenuItem.Name = "ツーハンアクスToolStripMenuItem";
+            this.ツーハンアクスToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
+            this.ツーハンアクスToolStripMenuItem.Text = "ツーハンアクス";
+            this.ツーハンアクスToolStripMenuItem.Click += new EventHandler(this.ツーハンアクスToolStripMenuItem_Click);
             // ギロチンアクスToolStripMenuItem
             this.ギロチンアクスToolStripMenuItem.Name = "ギロチンアクスToolStripMenuItem";
             this.ギロチンアクスToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
@@ -308,7 +308,7 @@ namespace Caltania
             this.金毛九尾の鞭ToolStripMenuItem,
             this.平次の捕縄ToolStripMenuItem,
             this.グレイプニルToolStripMenuItem,
-            this.シルバーメｄヒューサToolStripMenuItem,
+            this.シルバーメデューサToolStripMenuItem,
             this.ジングルビュートToolStripMenuItem});
             this.con鞭list.Name = "contextMenuStrip1";
             this.con鞭list.OwnerItem = this.鞭ToolStripMenuItem;
@@ -360,11 +360,11 @@ namespace Caltania
             this.グレイプニルToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
             this.グレイプニルToolStripMenuItem.Text = "グレイプニル";
             this.グレイプニルToolStripMenuItem.Click += new EventHandler(this.グレイプニルToolStripMenuItem_Click);
-            // シルバーメｄヒューサToolStripMenuItem
-            this.シルバーメｄヒューサToolStripMenuItem.Name = "シルバーメｄヒューサToolStripMenuItem";
-            this.シルバーメｄヒューサToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.シルバーメｄヒューサToolStripMenuItem.Text = "シルバーメデューサ";
-            this.シルバーメｄヒューサToolStripMenuItem.Click += new EventHandler(this.シルバーメｄヒューサToolStripMenuItem_Click);
+            // シルバーメデューサToolStripMenuItem
+            this.シルバーメデューサToolStripMenuItem.Name = "シルバーメデューサToolStripMenuItem";
+            this.シルバーメデューサToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
+            this.シルバーメデューサToolStripMenuItem.Text = "シルバーメデューサ";
+            this.シルバーメデューサToolStripMenuItem.Click += new EventHandler(this.シルバーメデューサToolStripMenuItem_Click);
             // ジングルビュートToolStripMenuItem
             this.ジングルビュートToolStripMenuItem.Name = "ジングルビュートToolStripMenuItem";
             this.ジングルビュートToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
@@ -827,7 +827,7 @@ namespace Caltania
             this.m41AパルスガンToolStripMenuItem,
             this.マーズ133ToolStripMenuItem,
             this.ツインタワーToolStripMenuItem,
-            this.ヘエブンズゲイトToolStripMenuItem});
+            this.ヘブンズゲイトToolStripMenuItem});
             this.conライフルlist.Name = "contextMenuStrip1";
             this.conライフルlist.OwnerItem = this.ライフルToolStripMenuItem;
             this.conライフルlist.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -889,11 +889,11 @@ namespace Caltania
             this.ツインタワーToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
             this.ツインタワーToolStripMenuItem.Text = "ツインタワー";
             this.ツインタワーToolStripMenuItem.Click += new EventHandler(this.ツインタワーToolStripMenuItem_Click);
-            // ヘエブンズゲイトToolStripMenuItem
-            this.ヘエブンズゲイトToolStripMenuItem.Name = "ヘエブンズゲイトToolStripMenuItem";
-            this.ヘエブンズゲイトToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
-            this.ヘエブンズゲイトToolStripMenuItem.Text = "ヘブンズゲイト";
-            this.ヘエブンズゲイトToolStripMenuItem.Click += new EventHandler(this.ヘエブンズゲイトToolStripMenuItem_Click);
+            // ヘブンズゲイトToolStripMenuItem
+            this.ヘブンズゲイトToolStripMenuItem.Name = "ヘブンズゲイトToolStripMenuItem";
+            this.ヘブンズゲイトToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
+            this.ヘブンズゲイトToolStripMenuItem.Text = "ヘブンズゲイト";
+            this.ヘブンズゲイトToolStripMenuItem.Click += new EventHandler(this.ヘブンズゲイトToolStripMenuItem_Click);
 
 
 

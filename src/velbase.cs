@@ -355,7 +355,7 @@ namespace Caltania
         /// The handler name and the string passed differ in spelling. The string is what gets
         /// written to the field.
         /// </summary>
-        private void インキョバスToolStripMenuItem_Click(object sender, EventArgs e)
+        private void インキュバスToolStripMenuItem_Click(object sender, EventArgs e)
         {
             devilmenudataset("インキュバス");
         }
@@ -524,7 +524,7 @@ namespace Caltania
         /// The string passed differs from the handler name. The string is what appears in the
         /// field.
         /// </summary>
-        private void バルバトスToolStripMenuItem_Click(object sender, EventArgs e)
+        private void バルバドスToolStripMenuItem_Click(object sender, EventArgs e)
         {
             devilmenudataset("バルバドス");
         }
