@@ -173,7 +173,7 @@ namespace Caltania
             this.悪霊ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.con悪霊list = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.レギオンToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.くちさけToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.くりさけToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.はなこさんToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ブキミちゃんToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ドリブラーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -403,7 +403,7 @@ namespace Caltania
             this.マハマグダインToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.物理ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.con魔法物理root = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.格熱ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.核熱ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.con核熱list = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.フレイToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.フレイラToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

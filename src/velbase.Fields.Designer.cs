@@ -634,7 +634,7 @@ namespace Caltania
             // 
             this.con悪霊list.Items.AddRange(new ToolStripItem[] {
             this.レギオンToolStripMenuItem,
-            this.くちさけToolStripMenuItem,
+            this.くりさけToolStripMenuItem,
             this.はなこさんToolStripMenuItem,
             this.ブキミちゃんToolStripMenuItem,
             this.ドリブラーToolStripMenuItem,
@@ -654,11 +654,11 @@ namespace Caltania
             this.レギオンToolStripMenuItem.Text = "レギオン";
             this.レギオンToolStripMenuItem.Click += new System.EventHandler(this.レギオンToolStripMenuItem_Click);
             // 
-            // くちさけToolStripMenuItem
-            this.くちさけToolStripMenuItem.Name = "くちさけToolStripMenuItem";
-            this.くちさけToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
-            this.くちさけToolStripMenuItem.Text = "くりさけ";
-            this.くちさけToolStripMenuItem.Click += new System.EventHandler(this.くちさけToolStripMenuItem_Click);
+            // くりさけToolStripMenuItem
+            this.くりさけToolStripMenuItem.Name = "くりさけToolStripMenuItem";
+            this.くりさけToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.くりさけToolStripMenuItem.Text = "くりさけ";
+            this.くりさけToolStripMenuItem.Click += new System.EventHandler(this.くちさけToolStripMenuItem_Click);
             // 
             // はなこさんToolStripMenuItem
             this.はなこさんToolStripMenuItem.Name = "はなこさんToolStripMenuItem";
@@ -1380,7 +1380,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem 悪霊ToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip con悪霊list;
         private System.Windows.Forms.ToolStripMenuItem レギオンToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem くちさけToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem くりさけToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem はなこさんToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ブキミちゃんToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ドリブラーToolStripMenuItem;
@@ -1610,7 +1610,7 @@ namespace Caltania
         private System.Windows.Forms.ToolStripMenuItem マハマグダインToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 物理ToolStripMenuItem1;
         private System.Windows.Forms.ContextMenuStrip con魔法物理root;
-        private System.Windows.Forms.ToolStripMenuItem 格熱ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 核熱ToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip con核熱list;
         private System.Windows.Forms.ToolStripMenuItem フレイToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem フレイラToolStripMenuItem;

@@ -1123,25 +1123,25 @@ namespace Caltania
             //
             // contextMenuStrip1
             // 
-            this.con魔法物理root.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.格熱ToolStripMenuItem,this.衝撃ToolStripMenuItem1,this.重力ToolStripMenuItem1,this.電撃ToolStripMenuItem1});
+            this.con魔法物理root.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.核熱ToolStripMenuItem,this.衝撃ToolStripMenuItem1,this.重力ToolStripMenuItem1,this.電撃ToolStripMenuItem1});
             this.con魔法物理root.Name = "contextMenuStrip1";
             this.con魔法物理root.OwnerItem = this.物理ToolStripMenuItem1;
             this.con魔法物理root.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.con魔法物理root.ShowImageMargin = false;
             this.con魔法物理root.Size = new System.Drawing.Size(70, 92);
             //
-            // 格熱ToolStripMenuItem
+            // 核熱ToolStripMenuItem
             // 
-            this.格熱ToolStripMenuItem.DropDown = con核熱list;
-            this.格熱ToolStripMenuItem.Name = "格熱ToolStripMenuItem";
-            this.格熱ToolStripMenuItem.Size = new System.Drawing.Size(69, 22);
-            this.格熱ToolStripMenuItem.Text = "核熱";
+            this.核熱ToolStripMenuItem.DropDown = con核熱list;
+            this.核熱ToolStripMenuItem.Name = "核熱ToolStripMenuItem";
+            this.核熱ToolStripMenuItem.Size = new System.Drawing.Size(69, 22);
+            this.核熱ToolStripMenuItem.Text = "核熱";
             //
             // contextMenuStrip1
             // 
             this.con核熱list.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.フレイToolStripMenuItem1,this.フレイラToolStripMenuItem,this.フレイダインToolStripMenuItem,this.メギドToolStripMenuItem,this.メギドラToolStripMenuItem,this.メギドラオンToolStripMenuItem});
             this.con核熱list.Name = "contextMenuStrip1";
-            this.con核熱list.OwnerItem = this.格熱ToolStripMenuItem;
+            this.con核熱list.OwnerItem = this.核熱ToolStripMenuItem;
         }
     }
 }
