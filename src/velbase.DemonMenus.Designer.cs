@@ -275,7 +275,7 @@ namespace Caltania
             this.スキル指定 = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.mat_sc_btn = new System.Windows.Forms.Button();
-            this.mat_sctest = new System.Windows.Forms.Label();
+            this.mat_sclabel = new System.Windows.Forms.Label();
             this.kekka_per_btn = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();

@@ -2166,7 +2166,7 @@ namespace Caltania
         private System.Windows.Forms.Button スキル指定;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button mat_sc_btn;
-        private System.Windows.Forms.Label mat_sctest;
+        private System.Windows.Forms.Label mat_sclabel;
         private System.Windows.Forms.Button kekka_per_btn;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Panel panel1;

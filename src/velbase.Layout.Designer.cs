@@ -528,7 +528,7 @@ namespace Caltania
             this.tabPage2.Controls.Add(this.スキル指定);
             this.tabPage2.Controls.Add(this.label3);
             this.tabPage2.Controls.Add(this.mat_sc_btn);
-            this.tabPage2.Controls.Add(this.mat_sctest);
+            this.tabPage2.Controls.Add(this.mat_sclabel);
             this.tabPage2.Controls.Add(this.kekka_per_btn);
             this.tabPage2.Controls.Add(this.label2);
             this.tabPage2.Controls.Add(this.panel1);
@@ -623,14 +623,14 @@ namespace Caltania
             this.mat_sc_btn.UseVisualStyleBackColor = false;
             this.mat_sc_btn.Click += new System.EventHandler(this.mat_sc_btn_Click);
             // 
-            // mat_sctest
+            // mat_sclabel
             // 
-            this.mat_sctest.AutoSize = true;
-            this.mat_sctest.Location = new System.Drawing.Point(13, 62);
-            this.mat_sctest.Name = "mat_sctest";
-            this.mat_sctest.Size = new System.Drawing.Size(86, 12);
-            this.mat_sctest.TabIndex = 4;
-            this.mat_sctest.Text = "スペルカード指定";
+            this.mat_sclabel.AutoSize = true;
+            this.mat_sclabel.Location = new System.Drawing.Point(13, 62);
+            this.mat_sclabel.Name = "mat_sclabel";
+            this.mat_sclabel.Size = new System.Drawing.Size(86, 12);
+            this.mat_sclabel.TabIndex = 4;
+            this.mat_sclabel.Text = "スペルカード指定";
             // 
             // kekka_per_btn
             // 
